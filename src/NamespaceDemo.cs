@@ -66,17 +66,17 @@ namespace NamespaceDemo
 
       // Qualifying with Alpha keeps the call unambiguous even though both Alpha and Beta are
       // imported.
-      Alpha.FirstSpeaker watch = new Alpha.FirstSpeaker();
-      watch.AnnounceSelf();
+      Alpha.FirstSpeaker firstSpeaker = new Alpha.FirstSpeaker();
+      firstSpeaker.AnnounceSelf();
 
-      Alpha.SecondSpeaker watch2 = new Alpha.SecondSpeaker();
-      watch2.AnnounceSelf();
+      Alpha.SecondSpeaker secondSpeaker = new Alpha.SecondSpeaker();
+      secondSpeaker.AnnounceSelf();
 
-      Beta.ThirdSpeaker watch3 = new Beta.ThirdSpeaker();
-      watch3.AnnounceSelf();
+      Beta.ThirdSpeaker thirdSpeaker = new Beta.ThirdSpeaker();
+      thirdSpeaker.AnnounceSelf();
 
-      Beta.FourthSpeaker watch4 = new Beta.FourthSpeaker();
-      watch4.AnnounceSelf();
+      Beta.FourthSpeaker fourthSpeaker = new Beta.FourthSpeaker();
+      fourthSpeaker.AnnounceSelf();
 
       Console.Write("\n\n");
     }
