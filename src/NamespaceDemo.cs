@@ -1,5 +1,4 @@
 using System;
-using Alpha;
 
 namespace Alpha
 {
