@@ -37,7 +37,7 @@ namespace Beta
     {
       Console.Write("\n  this is {0} speaking", this.GetType().FullName);
     }
-    }
+  }
 }
 
 namespace NamespaceDemo
